@@ -1,0 +1,7 @@
+namespace BeyondTVLibrary
+{
+    /// <summary>
+    /// Returns true when the property passes the caller's filter.
+    /// </summary>
+    public delegate bool FilterPropertyBagEvaluator(EVBENORPropertyBag sourceBag, EVBENORProperty property);
+}
