@@ -3,5 +3,5 @@ namespace BeyondTVLibrary
     /// <summary>
     /// Returns true when the property passes the caller's filter.
     /// </summary>
-    public delegate bool FilterPropertyBagEvaluator(EVBENORPropertyBag sourceBag, EVBENORProperty property);
+    public delegate bool FilterPropertyBagEvaluator(PVSPropertyBag sourceBag, PVSProperty property);
 }
