@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -44,6 +46,42 @@ namespace Tests
                     Thread.Sleep(500);
                 }
             }
+        }
+
+        /// <summary>A bag of the given names and values, in pairs.</summary>
+        public static PVSPropertyBag Bag(params string[] namesAndValues)
+        {
+            var properties = new PVSProperty[namesAndValues.Length / 2];
+            for (int i = 0; i < properties.Length; i++)
+                properties[i] = new PVSProperty { Name = namesAndValues[2 * i], Value = namesAndValues[2 * i + 1] };
+            return new PVSPropertyBag { Properties = properties };
+        }
+
+        public static string Get(PVSPropertyBag bag, string name)
+        {
+            foreach (var property in bag.Properties)
+                if (property.Name == name) return property.Value;
+            return null;
+        }
+
+        public static PVSPropertyBag Airing(string channel, DateTime start, int minutes, string seriesID, string epgID, string title, params string[] more)
+        {
+            var pairs = new List<string> { "Channel", channel, "Start", start.Ticks.ToString(), "Duration", TimeSpan.FromMinutes(minutes).Ticks.ToString(),
+                "SeriesID", seriesID, "EPGID", epgID, "Title", title };
+            pairs.AddRange(more);
+            return Bag(pairs.ToArray());
+        }
+
+        /// <summary>Writes a listings file of these airings and loads it through the guide updater.</summary>
+        public string LoadGuide(params PVSPropertyBag[] airings)
+        {
+            var file = Path.GetTempFileName();
+            using (var stream = File.Create(file))
+                new XmlSerializer(typeof(PVSPropertyBag[])).Serialize(stream, airings);
+            var updater = new BTVGuideUpdater("localhost", Port);
+            updater.SetProperty(Ticket, "ListingsFile", file);
+            updater.StartUpdate(Ticket);
+            return file;
         }
 
         public void Dispose()

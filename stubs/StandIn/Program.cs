@@ -16,8 +16,12 @@ builder.WebHost.ConfigureKestrel(kestrel =>
 builder.Logging.SetMinimumLevel(LogLevel.Warning);
 builder.Services.AddSoapCore();
 builder.Services.AddSingleton<BTVLicenseManager>();
+builder.Services.AddSingleton<BTVGuideData>();
+builder.Services.AddSingleton<BTVGuideUpdater>();
 
 var app = builder.Build();
 var soap = (IApplicationBuilder)app;
 soap.UseSoapEndpoint<BTVLicenseManager>("/wsdl/BTVLicenseManager.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+soap.UseSoapEndpoint<BTVGuideData>("/wsdl/BTVGuideData.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+soap.UseSoapEndpoint<BTVGuideUpdater>("/wsdl/BTVGuideUpdater.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 app.Run();
