@@ -1,14 +1,14 @@
 // Stand-in of the recording server's guide updater. An update reloads the guide from a listings
 // file. Properties that SetProperty keeps: ListingsFile (the file an update reads, by default the
 // listings setting) and UpdateInterval (ticks between updates, by default one day).
-// Progress states: Idle, Running, Complete, Failed, Cancelled.
+// An airing's RemoteRecord property ("True") asks GetRemoteRecordings for a job. Progress states: Idle, Running, Complete, Failed, Cancelled.
 using System.ServiceModel;
 
 namespace StandIn;
 
 [ServiceContract(Namespace = "http://www.ralnovia.com/WebService")]
 [XmlSerializerFormat]
-public class BTVGuideUpdater(BTVGuideData guide, IConfiguration settings)
+public class BTVGuideUpdater(BTVGuideData guide, BTVScheduler scheduler, IConfiguration settings)
 {
     private readonly Dictionary<string, string> properties = new()
     {
@@ -73,6 +73,16 @@ public class BTVGuideUpdater(BTVGuideData guide, IConfiguration settings)
 
     [OperationContract]
     public ulong GetNextAttemptedUpdate(string authTicket) => lastAttempted + ulong.Parse(properties["UpdateInterval"]);
+
+    /// <summary>Adds a job by EPGID for each airing marked RemoteRecord "True" that no job matches yet.</summary>
+    [OperationContract]
+    public uint GetRemoteRecordings(string authTicket)
+    {
+        var remote = guide.Airings.Where(a => a.Get("RemoteRecord") == "True" && !scheduler.IsMatched(a))
+            .Select(a => Bags.Make(("EPGID", a.Get("EPGID")))).ToArray();
+        scheduler.AddRecordingJobs(authTicket, remote, 0);
+        return (uint)remote.Length;
+    }
 
     [OperationContract]
     public void SetProperty(string authTicket, string name, string val) => properties[name] = val;

@@ -18,10 +18,14 @@ builder.Services.AddSoapCore();
 builder.Services.AddSingleton<BTVLicenseManager>();
 builder.Services.AddSingleton<BTVGuideData>();
 builder.Services.AddSingleton<BTVGuideUpdater>();
+builder.Services.AddSingleton<BTVScheduler>();
+builder.Services.AddSingleton<BTVExpiration>();
 
 var app = builder.Build();
 var soap = (IApplicationBuilder)app;
 soap.UseSoapEndpoint<BTVLicenseManager>("/wsdl/BTVLicenseManager.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 soap.UseSoapEndpoint<BTVGuideData>("/wsdl/BTVGuideData.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 soap.UseSoapEndpoint<BTVGuideUpdater>("/wsdl/BTVGuideUpdater.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+soap.UseSoapEndpoint<BTVScheduler>("/wsdl/BTVScheduler.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+soap.UseSoapEndpoint<BTVExpiration>("/wsdl/BTVExpiration.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 app.Run();
