@@ -20,6 +20,7 @@ builder.Services.AddSingleton<BTVGuideData>();
 builder.Services.AddSingleton<BTVGuideUpdater>();
 builder.Services.AddSingleton<BTVScheduler>();
 builder.Services.AddSingleton<BTVExpiration>();
+builder.Services.AddSingleton<BTVLiveTVManager>();
 
 var app = builder.Build();
 var soap = (IApplicationBuilder)app;
@@ -28,4 +29,5 @@ soap.UseSoapEndpoint<BTVGuideData>("/wsdl/BTVGuideData.asmx", new SoapEncoderOpt
 soap.UseSoapEndpoint<BTVGuideUpdater>("/wsdl/BTVGuideUpdater.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 soap.UseSoapEndpoint<BTVScheduler>("/wsdl/BTVScheduler.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 soap.UseSoapEndpoint<BTVExpiration>("/wsdl/BTVExpiration.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+soap.UseSoapEndpoint<BTVLiveTVManager>("/wsdl/BTVLiveTVManager.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 app.Run();
