@@ -21,6 +21,7 @@ builder.Services.AddSingleton<BTVGuideUpdater>();
 builder.Services.AddSingleton<BTVScheduler>();
 builder.Services.AddSingleton<BTVExpiration>();
 builder.Services.AddSingleton<BTVLiveTVManager>();
+builder.Services.AddSingleton<BTVLibrary>();
 
 var app = builder.Build();
 var soap = (IApplicationBuilder)app;
@@ -30,4 +31,5 @@ soap.UseSoapEndpoint<BTVGuideUpdater>("/wsdl/BTVGuideUpdater.asmx", new SoapEnco
 soap.UseSoapEndpoint<BTVScheduler>("/wsdl/BTVScheduler.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 soap.UseSoapEndpoint<BTVExpiration>("/wsdl/BTVExpiration.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 soap.UseSoapEndpoint<BTVLiveTVManager>("/wsdl/BTVLiveTVManager.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+soap.UseSoapEndpoint<BTVLibrary>("/wsdl/BTVLibrary.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 app.Run();
