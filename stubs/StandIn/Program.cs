@@ -13,23 +13,14 @@ var pem = X509Certificate2.CreateFromPemFile(settings["cert"], settings["key"]);
 var certificate = X509CertificateLoader.LoadPkcs12(pem.Export(X509ContentType.Pkcs12), null);
 builder.WebHost.ConfigureKestrel(kestrel =>
     kestrel.ListenLocalhost(port, listen => listen.UseHttps(certificate)));
-builder.Logging.SetMinimumLevel(LogLevel.Warning);
+Type[] services = [typeof(BTVLicenseManager), typeof(BTVGuideData), typeof(BTVGuideUpdater), typeof(BTVScheduler),
+    typeof(BTVExpiration), typeof(BTVLiveTVManager), typeof(BTVLibrary)];
 builder.Services.AddSoapCore();
-builder.Services.AddSingleton<BTVLicenseManager>();
-builder.Services.AddSingleton<BTVGuideData>();
-builder.Services.AddSingleton<BTVGuideUpdater>();
-builder.Services.AddSingleton<BTVScheduler>();
-builder.Services.AddSingleton<BTVExpiration>();
-builder.Services.AddSingleton<BTVLiveTVManager>();
-builder.Services.AddSingleton<BTVLibrary>();
+foreach (var service in services) builder.Services.AddSingleton(service);
+builder.Logging.SetMinimumLevel(LogLevel.Warning).AddFilter("Microsoft.Hosting.Lifetime", LogLevel.Information);
 
 var app = builder.Build();
 var soap = (IApplicationBuilder)app;
-soap.UseSoapEndpoint<BTVLicenseManager>("/wsdl/BTVLicenseManager.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
-soap.UseSoapEndpoint<BTVGuideData>("/wsdl/BTVGuideData.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
-soap.UseSoapEndpoint<BTVGuideUpdater>("/wsdl/BTVGuideUpdater.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
-soap.UseSoapEndpoint<BTVScheduler>("/wsdl/BTVScheduler.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
-soap.UseSoapEndpoint<BTVExpiration>("/wsdl/BTVExpiration.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
-soap.UseSoapEndpoint<BTVLiveTVManager>("/wsdl/BTVLiveTVManager.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
-soap.UseSoapEndpoint<BTVLibrary>("/wsdl/BTVLibrary.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+foreach (var service in services)
+    soap.UseSoapEndpoint(service, $"/wsdl/{service.Name}.asmx", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
 app.Run();
