@@ -49,7 +49,8 @@ public class BTVScheduler(BTVGuideData guide, IConfiguration settings)
         return (scheduled, rejected);
     }
 
-    public List<PVSPropertyBag> Scheduled() => Build(jobs).Scheduled.OrderBy(r => r.Ticks("Start")).ToList();
+    public List<PVSPropertyBag> Scheduled(List<PVSPropertyBag> jobList = null) =>
+        Build(jobList ?? jobs).Scheduled.OrderBy(r => r.Ticks("Start")).ToList();
 
     public bool IsMatched(PVSPropertyBag airing) => jobs.Any(job => JobMatches(job, airing));
 
@@ -172,8 +173,7 @@ public class BTVScheduler(BTVGuideData guide, IConfiguration settings)
     public PVSPropertyBag[] GetExistingConflicts(string authTicket, Guid guid)
     {
         var job = Job(guid);
-        var airings = guide.Airings.Where(a => JobMatches(job, a)).ToList();
-        return Scheduled().Where(r => r.Get("JobGuid") != job.Get("JobGuid") && airings.Any(a => Overlap(r, a))).ToArray();
+        return GetPotentialConflicts(authTicket, job).Where(r => r.Get("JobGuid") != job.Get("JobGuid")).ToArray();
     }
 
     [OperationContract]
@@ -181,7 +181,7 @@ public class BTVScheduler(BTVGuideData guide, IConfiguration settings)
     {
         var jobList = jobs.ToList();
         jobList.Insert((int)Math.Min(priority, (uint)jobList.Count), NewJob(bag));
-        var scheduled = Build(jobList).Scheduled.OrderBy(r => r.Ticks("Start")).ToList();
+        var scheduled = Scheduled(jobList);
         return jobList.Select(job => new PVSPropertyBagArray
             { Bags = scheduled.Where(r => r.Get("JobGuid") == job.Get("JobGuid")).ToArray() }).ToArray();
     }
