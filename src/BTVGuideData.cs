@@ -13,39 +13,22 @@ namespace BeyondTVLibrary {
     public class BTVGuideData : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public BTVGuideData() {
-            System.Net.ServicePointManager.ServerCertificateValidationCallback +=
-                new System.Net.Security.RemoteCertificateValidationCallback(
-                    delegate { return true; }
-                );
             this.Url = "https://localhost:8129/wsdl/BTVGuideData.asmx";
         }
        
         #region .ctor override
 
 		public BTVGuideData(string hostName, int port) {
-            System.Net.ServicePointManager.ServerCertificateValidationCallback +=
-                new System.Net.Security.RemoteCertificateValidationCallback(
-                    delegate { return true; }
-                );
             this.Url = string.Format("https://{0}:{1}/wsdl/BTVGuideData.asmx", hostName, port);
 		}
 
         public BTVGuideData(System.Net.IPAddress address, int port) {
-            System.Net.ServicePointManager.ServerCertificateValidationCallback +=
-                new System.Net.Security.RemoteCertificateValidationCallback(
-                    delegate { return true; }
-                );
-            this.Url = string.Format("https://{0}:{1}/wsdl/BTVGuideData.asmx", address, port);
+            this.Url = string.Format("https://{0}/wsdl/BTVGuideData.asmx", new System.Net.IPEndPoint(address, port));
         }
 
         public BTVGuideData(System.Net.IPEndPoint endPoint) {
-            System.Net.ServicePointManager.ServerCertificateValidationCallback +=
-                new System.Net.Security.RemoteCertificateValidationCallback(
-                    delegate { return true; }
-                );
-            this.Url = string.Format("https://{0}:{1}/wsdl/BTVGuideData.asmx"
-                , endPoint.Address
-                , endPoint.Port);
+            this.Url = string.Format("https://{0}/wsdl/BTVGuideData.asmx"
+                , endPoint);
         }
 
         #endregion // .ctor override

@@ -33,19 +33,19 @@ namespace BeyondTVLibrary {
         }
 
         /// <summary>
-        /// The address is formatted through its ToString, so the URL holds whatever text form the
-        /// address produces.
+        /// The address and port are formatted as an IPEndPoint, so an IPv6 address stands in
+        /// brackets, as a URL needs.
         /// </summary>
         public BTVLibrary(System.Net.IPAddress address, int port) {
-            this.Url = string.Format("https://{0}:{1}/wsdl/BTVLibrary.asmx", address, port );
+            this.Url = string.Format("https://{0}/wsdl/BTVLibrary.asmx", new System.Net.IPEndPoint(address, port) );
         }
 
         /// <summary>
-        /// A null endPoint throws NullReferenceException here, before any URL is set. Only its
-        /// Address and Port are used.
+        /// A null endPoint throws UriFormatException here, before any URL is set. Only its
+        /// Address and Port are used, an IPv6 address in brackets.
         /// </summary>
         public BTVLibrary(System.Net.IPEndPoint endPoint) {
-            this.Url = string.Format("https://{0}:{1}/wsdl/BTVLibrary.asmx", endPoint.Address, endPoint.Port );
+            this.Url = string.Format("https://{0}/wsdl/BTVLibrary.asmx", endPoint );
         }
 
         /// <summary>

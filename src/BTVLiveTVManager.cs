@@ -13,30 +13,22 @@ namespace BeyondTVLibrary
     {
 		public BTVLiveTVManager()
         {
-			System.Net.ServicePointManager.ServerCertificateValidationCallback += (sender, certificate, chain, sslPolicyErrors) => true;
-
 			this.Url = "https://localhost:8129/wsdl/BTVLiveTVManager.asmx";
         }
 
 		public BTVLiveTVManager(string hostName, int port)
 		{
-			System.Net.ServicePointManager.ServerCertificateValidationCallback += (sender, certificate, chain, sslPolicyErrors) => true;
-
 			this.Url = $"https://{hostName}:{port}/wsdl/BTVLiveTVManager.asmx";
 		}
 
 		public BTVLiveTVManager(System.Net.IPAddress address, int port)
 		{
-			System.Net.ServicePointManager.ServerCertificateValidationCallback += (sender, certificate, chain, sslPolicyErrors) => true;
-
-			this.Url = $"https://{address}:{port}/wsdl/BTVLiveTVManager.asmx";
+			this.Url = $"https://{new System.Net.IPEndPoint(address, port)}/wsdl/BTVLiveTVManager.asmx";
 		}
 
 		public BTVLiveTVManager(System.Net.IPEndPoint endPoint)
 		{
-			System.Net.ServicePointManager.ServerCertificateValidationCallback += (sender, certificate, chain, sslPolicyErrors) => true;
-
-			this.Url = $"https://{endPoint.Address}:{endPoint.Port}/wsdl/BTVLiveTVManager.asmx";
+			this.Url = $"https://{endPoint}/wsdl/BTVLiveTVManager.asmx";
 		}
 
 		[SoapDocumentMethod("http://www.snapstream.com/WebService/EndSession", RequestNamespace="http://www.snapstream.com/WebService", ResponseNamespace="http://www.snapstream.com/WebService", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]

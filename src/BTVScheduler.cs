@@ -19,27 +19,19 @@ namespace BeyondTVLibrary
 	{
 		public BTVScheduler()
 		{
-			ServicePointManager.ServerCertificateValidationCallback += delegate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
-			{ return true; };
 			this.Url = "https://localhost:8129/wsdl/BTVScheduler.asmx";
 		}
 		public BTVScheduler(String hostName, int port)
 		{
-			ServicePointManager.ServerCertificateValidationCallback += delegate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
-			{ return true; };
 			this.Url = String.Format("https://{0}:{1}/wsdl/BTVScheduler.asmx", hostName, port);
 		}
 		public BTVScheduler(IPAddress address, int port)
 		{
-			ServicePointManager.ServerCertificateValidationCallback += delegate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
-			{ return true; };
-			this.Url = String.Format("https://{0}:{1}/wsdl/BTVScheduler.asmx", address, port);
+			this.Url = String.Format("https://{0}/wsdl/BTVScheduler.asmx", new IPEndPoint(address, port));
 		}
 		public BTVScheduler(IPEndPoint endPoint)
 		{
-			ServicePointManager.ServerCertificateValidationCallback += delegate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
-			{ return true; };
-			this.Url = String.Format("https://{0}:{1}/wsdl/BTVScheduler.asmx", endPoint.Address, endPoint.Port);
+			this.Url = String.Format("https://{0}/wsdl/BTVScheduler.asmx", endPoint);
 		}
 
 		[SoapDocumentMethod("http://www.snapstream.com/WebService/AddBlockedRecordings", RequestNamespace="http://www.snapstream.com/WebService", ResponseNamespace="http://www.snapstream.com/WebService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]

@@ -15,65 +15,19 @@ namespace BeyondTVLibrary {
     public class BTVExpiration : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public BTVExpiration() {
-            System.Net.ServicePointManager.ServerCertificateValidationCallback =
-                (System.Net.Security.RemoteCertificateValidationCallback)
-                System.Delegate.Combine(System.Net.ServicePointManager.ServerCertificateValidationCallback, 
-                    new System.Net.Security.RemoteCertificateValidationCallback(delegate
-                    (Object sender, 
-                     System.Security.Cryptography.X509Certificates.X509Certificate certificate,
-                     System.Security.Cryptography.X509Certificates.X509Chain chain,
-                     System.Net.Security.SslPolicyErrors sslPolicyErrors) { return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None || IsOwnServiceRequest(sender); }));
             this.Url = "https://localhost:8129/wsdl/BTVExpiration.asmx";
         }
         
         public BTVExpiration(string hostName, int port) {
-            System.Net.ServicePointManager.ServerCertificateValidationCallback =
-                (System.Net.Security.RemoteCertificateValidationCallback)
-                System.Delegate.Combine(System.Net.ServicePointManager.ServerCertificateValidationCallback,
-                    new System.Net.Security.RemoteCertificateValidationCallback(delegate
-                    (Object sender,
-                     System.Security.Cryptography.X509Certificates.X509Certificate certificate, 
-                     System.Security.Cryptography.X509Certificates.X509Chain chain,
-                     System.Net.Security.SslPolicyErrors sslPolicyErrors) { return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None || IsOwnServiceRequest(sender); }));
             this.Url = String.Format("https://{0}:{1}/wsdl/BTVExpiration.asmx", hostName, port);
         }
         
         public BTVExpiration(System.Net.IPAddress address, int port) {
-            System.Net.ServicePointManager.ServerCertificateValidationCallback =
-                (System.Net.Security.RemoteCertificateValidationCallback)
-                System.Delegate.Combine(System.Net.ServicePointManager.ServerCertificateValidationCallback,
-                    new System.Net.Security.RemoteCertificateValidationCallback(delegate
-                    (Object sender,
-                     System.Security.Cryptography.X509Certificates.X509Certificate certificate,
-                     System.Security.Cryptography.X509Certificates.X509Chain chain,
-                     System.Net.Security.SslPolicyErrors sslPolicyErrors) { return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None || IsOwnServiceRequest(sender); }));
-            this.Url = String.Format("https://{0}:{1}/wsdl/BTVExpiration.asmx", address, port);
+            this.Url = String.Format("https://{0}/wsdl/BTVExpiration.asmx", new System.Net.IPEndPoint(address, port));
         }
         
         public BTVExpiration(System.Net.IPEndPoint endPoint) {
-            System.Net.ServicePointManager.ServerCertificateValidationCallback =
-                (System.Net.Security.RemoteCertificateValidationCallback)
-                System.Delegate.Combine(System.Net.ServicePointManager.ServerCertificateValidationCallback,
-                    new System.Net.Security.RemoteCertificateValidationCallback(delegate
-                    (Object sender,
-                     System.Security.Cryptography.X509Certificates.X509Certificate certificate,
-                     System.Security.Cryptography.X509Certificates.X509Chain chain,
-                     System.Net.Security.SslPolicyErrors sslPolicyErrors) { return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None || IsOwnServiceRequest(sender); }));
-            this.Url = String.Format("https://{0}:{1}/wsdl/BTVExpiration.asmx", endPoint.Address, endPoint.Port);
-        }
-        
-        private bool IsOwnServiceRequest(object sender) {
-            System.Net.HttpWebRequest request = sender as System.Net.HttpWebRequest;
-            Uri serviceUri;
-            return IsExpirationServiceRequest(sender)
-                && Uri.TryCreate(this.Url, UriKind.Absolute, out serviceUri)
-                && Uri.Compare(request.RequestUri, serviceUri, UriComponents.SchemeAndServer, UriFormat.Unescaped, StringComparison.OrdinalIgnoreCase) == 0;
-        }
-        
-        private static bool IsExpirationServiceRequest(object sender) {
-            System.Net.HttpWebRequest request = sender as System.Net.HttpWebRequest;
-            return request != null && request.RequestUri != null
-                && request.RequestUri.AbsolutePath.EndsWith("/wsdl/BTVExpiration.asmx", StringComparison.OrdinalIgnoreCase);
+            this.Url = String.Format("https://{0}/wsdl/BTVExpiration.asmx", endPoint);
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.ralnovia.com/WebService/GetDriveLimitsByName", RequestNamespace="http://www.ralnovia.com/WebService", ResponseNamespace="http://www.ralnovia.com/WebService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

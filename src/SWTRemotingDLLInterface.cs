@@ -14,31 +14,19 @@ namespace BeyondTVLibrary {
   [System.Web.Services.WebServiceBindingAttribute(Name="BTVLicenseManagerSoap", Namespace="http://www.ralnovia.com/WebService")]
   public class BTVLicenseManager : System.Web.Services.Protocols.SoapHttpClientProtocol {
       public BTVLicenseManager() {
-          System.Net.ServicePointManager.ServerCertificateValidationCallback = (System.Net.Security.RemoteCertificateValidationCallback)
-              System.Delegate.Combine(System.Net.ServicePointManager.ServerCertificateValidationCallback, 
-                                      new System.Net.Security.RemoteCertificateValidationCallback(delegate { return true; }));
           this.Url = "https://localhost:8129/wsdl/BTVLicenseManager.asmx";
       }
 
       public BTVLicenseManager(string hostName, int port) {
-          System.Net.ServicePointManager.ServerCertificateValidationCallback = (System.Net.Security.RemoteCertificateValidationCallback)
-              System.Delegate.Combine(System.Net.ServicePointManager.ServerCertificateValidationCallback, 
-                                      new System.Net.Security.RemoteCertificateValidationCallback(delegate { return true; }));
           this.Url = string.Format("https://{0}:{1}/wsdl/BTVLicenseManager.asmx", hostName, port);
       }
 
       public BTVLicenseManager(System.Net.IPAddress address, int port) {
-          System.Net.ServicePointManager.ServerCertificateValidationCallback = (System.Net.Security.RemoteCertificateValidationCallback)
-              System.Delegate.Combine(System.Net.ServicePointManager.ServerCertificateValidationCallback, 
-                                      new System.Net.Security.RemoteCertificateValidationCallback(delegate { return true; }));
-          this.Url = string.Format("https://{0}:{1}/wsdl/BTVLicenseManager.asmx", address, port);
+          this.Url = string.Format("https://{0}/wsdl/BTVLicenseManager.asmx", new System.Net.IPEndPoint(address, port));
       }
 
       public BTVLicenseManager(System.Net.IPEndPoint endPoint) {
-          System.Net.ServicePointManager.ServerCertificateValidationCallback = (System.Net.Security.RemoteCertificateValidationCallback)
-              System.Delegate.Combine(System.Net.ServicePointManager.ServerCertificateValidationCallback, 
-                                      new System.Net.Security.RemoteCertificateValidationCallback(delegate { return true; }));
-          this.Url = string.Format("https://{0}:{1}/wsdl/BTVLicenseManager.asmx", endPoint.Address, endPoint.Port);
+          this.Url = string.Format("https://{0}/wsdl/BTVLicenseManager.asmx", endPoint);
       }
       
       [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.ralnovia.com/WebService/Logoff", RequestNamespace="http://www.ralnovia.com/WebService", ResponseNamespace="http://www.ralnovia.com/WebService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -192,31 +180,19 @@ namespace BeyondTVLibrary {
   public class BTVGuideUpdater : System.Web.Services.Protocols.SoapHttpClientProtocol {
       
       public BTVGuideUpdater() {
-          System.Net.ServicePointManager.ServerCertificateValidationCallback = (System.Net.Security.RemoteCertificateValidationCallback)
-              System.Delegate.Combine(System.Net.ServicePointManager.ServerCertificateValidationCallback, 
-          new System.Net.Security.RemoteCertificateValidationCallback(delegate { return true; }));
           this.Url = "https://localhost:8129/wsdl/BTVGuideUpdater.asmx";
       }
 
       public BTVGuideUpdater(string hostName, int port) {
-          System.Net.ServicePointManager.ServerCertificateValidationCallback = (System.Net.Security.RemoteCertificateValidationCallback)
-              System.Delegate.Combine(System.Net.ServicePointManager.ServerCertificateValidationCallback, 
-          new System.Net.Security.RemoteCertificateValidationCallback(delegate { return true; }));
           this.Url = string.Format("https://{0}:{1}/wsdl/BTVGuideUpdater.asmx", hostName, port);
       }
 
       public BTVGuideUpdater(System.Net.IPAddress address, int port) {
-          System.Net.ServicePointManager.ServerCertificateValidationCallback = (System.Net.Security.RemoteCertificateValidationCallback)
-              System.Delegate.Combine(System.Net.ServicePointManager.ServerCertificateValidationCallback, 
-          new System.Net.Security.RemoteCertificateValidationCallback(delegate { return true; }));
-          this.Url = string.Format("https://{0}:{1}/wsdl/BTVGuideUpdater.asmx", address, port);
+          this.Url = string.Format("https://{0}/wsdl/BTVGuideUpdater.asmx", new System.Net.IPEndPoint(address, port));
       }
 
       public BTVGuideUpdater(System.Net.IPEndPoint endPoint) {
-          System.Net.ServicePointManager.ServerCertificateValidationCallback = (System.Net.Security.RemoteCertificateValidationCallback)
-              System.Delegate.Combine(System.Net.ServicePointManager.ServerCertificateValidationCallback, 
-          new System.Net.Security.RemoteCertificateValidationCallback(delegate { return true; }));
-          this.Url = string.Format("https://{0}:{1}/wsdl/BTVGuideUpdater.asmx", endPoint.Address, endPoint.Port);
+          this.Url = string.Format("https://{0}/wsdl/BTVGuideUpdater.asmx", endPoint);
       }
       
       [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.ralnovia.com/WebService/CancelUpdate", RequestNamespace="http://www.ralnovia.com/WebService", ResponseNamespace="http://www.ralnovia.com/WebService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

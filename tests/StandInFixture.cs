@@ -24,10 +24,7 @@ namespace Tests
             Root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(Root, "stubs", "standin.sh")))
                 Root = Path.GetDirectoryName(Root.TrimEnd(Path.DirectorySeparatorChar));
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            Port = FreePort();
             server = Process.Start(new ProcessStartInfo("bash", "stubs/standin.sh --port " + Port)
             {
                 WorkingDirectory = Root,
@@ -46,6 +43,15 @@ namespace Tests
                     Thread.Sleep(500);
                 }
             }
+        }
+
+        public static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
         }
 
         /// <summary>A bag of the given names and values, in pairs.</summary>
