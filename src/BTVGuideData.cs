@@ -16,22 +16,17 @@ namespace BeyondTVLibrary {
             this.Url = "https://localhost:8129/wsdl/BTVGuideData.asmx";
         }
        
-        #region .ctor override
-
-		public BTVGuideData(string hostName, int port) {
+        public BTVGuideData(string hostName, int port) {
             this.Url = string.Format("https://{0}:{1}/wsdl/BTVGuideData.asmx", hostName, port);
-		}
+        }
 
         public BTVGuideData(System.Net.IPAddress address, int port) {
             this.Url = string.Format("https://{0}/wsdl/BTVGuideData.asmx", new System.Net.IPEndPoint(address, port));
         }
 
         public BTVGuideData(System.Net.IPEndPoint endPoint) {
-            this.Url = string.Format("https://{0}/wsdl/BTVGuideData.asmx"
-                , endPoint);
+            this.Url = string.Format("https://{0}/wsdl/BTVGuideData.asmx", endPoint);
         }
-
-        #endregion // .ctor override
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.snapstream.com/WebService/GetCategories", RequestNamespace="http://www.snapstream.com/WebService", ResponseNamespace="http://www.snapstream.com/WebService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PVSPropertyBag[] GetCategories(string authTicket, string bstrCategory) {

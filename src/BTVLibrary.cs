@@ -5,7 +5,6 @@ namespace BeyondTVLibrary {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Web.Services.Description;
-    using BeyondTVLibrary;
     
     
     /// <summary>

@@ -6,10 +6,6 @@ using System.Web.Services.Protocols;
 using System.Web.Services.Description;
 using System.Xml.Serialization;
 using System.Net;
-using System.Security;
-using System.Security.Permissions;
-using System.Net.Security;
-using System.Security.Cryptography.X509Certificates;
 namespace BeyondTVLibrary
 {
 	[DebuggerStepThrough()]
